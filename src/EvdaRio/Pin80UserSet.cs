@@ -12,7 +12,7 @@ namespace EvdaRio
    /// </summary>
    public class Pin80UserSet:PinGlobolSet
     {
-       private EvdaRio.EvdaRio fm;
+       private EvdaRio fm;
        private Button btEndReprint;
        private System.Windows.Forms.ComboBox cbEndReprint;
         private System.Windows.Forms.GroupBox gbEndReprint;
@@ -64,7 +64,7 @@ namespace EvdaRio
         {
             // fm is set only here, and every click handler uses it. The panel must be placed on a
             // EvdaRio form before any button is pressed.
-            fm = (EvdaRio.EvdaRio)this.FindForm();
+            fm = (EvdaRio)this.FindForm();
         }
 
         private void btEndReprint_Click(object sender, EventArgs e)
