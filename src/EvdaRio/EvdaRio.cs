@@ -67,7 +67,6 @@ namespace EvdaRio
         /// </summary>
         public void StartPrinter()
         {
-            EndPrinter();
             int port;
             try
             {

@@ -14,11 +14,5 @@ namespace EvdaRio
             TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Color.LightGray,
                 TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
         }
-
-        protected override void OnTextChanged(System.EventArgs e)
-        {
-            base.OnTextChanged(e);
-            Invalidate();
-        }
     }
 }
