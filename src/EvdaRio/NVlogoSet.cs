@@ -62,21 +62,21 @@ namespace EvdaRio
                          String strFilePath;
                          StreamReader srBitmpFile;
                          uint sendDatabuf = 0;
-                         strReadFilePath = fd.FileNames;
+                         // The selection is kept only once every file has passed the checks.
+                         strReadFilePath = new String[] { "" };
                          ShowPicCount = 1;
-                         disShowPic();
-                         foreach (String str in strReadFilePath)
+                         Invoke(new MethodInvoker(disShowPic));
+                         foreach (String str in fd.FileNames)
                          {
                              // Get file path   
                              strFilePath = str;
                              srBitmpFile = new StreamReader(strFilePath);
                              byte[] databuf = gpst.StreamToBytes(srBitmpFile.BaseStream);
-                             // Offset 28 of a BMP header is the bits-per-pixel field. 4- and 8-bit
-                             // images are refused below.
-                             byte bWidth = databuf[28];
+                             srBitmpFile.Close();
 
-                             // A bitmap file starts with the bytes 'B' 'M'.
-                             if (databuf[0] != 0x42 || databuf[1] != 0x4D)
+                             // A bitmap file starts with the bytes 'B' 'M', and is long enough to
+                             // hold the header fields read below.
+                             if (databuf.Length < 30 || databuf[0] != 0x42 || databuf[1] != 0x4D)
                              {
                                  MessageBox.Show("File is not support!");
                                  Invoke(new MethodInvoker(delegate
@@ -85,6 +85,9 @@ namespace EvdaRio
                                  }));
                                  return;
 				            }
+                             // Offset 28 of a BMP header is the bits-per-pixel field. 4- and 8-bit
+                             // images are refused below.
+                             byte bWidth = databuf[28];
                              if (bWidth == 4 || bWidth == 8)
                              {
                                  MessageBox.Show("File is not support!");
@@ -114,12 +117,13 @@ namespace EvdaRio
                              // 104 x 56.
                              if (height % 8 != 0) byteHeight = height + 8 - height % 8;
                              if (width % 8 != 0) byteWidth = width + 8 - width % 8;
-                             ShowPicture(strFilePath);
+                             Invoke(new MethodInvoker(delegate { ShowPicture(strFilePath); }));
                              ShowPicCount++;
                              // Each logo adds 4 bytes plus one bit per pixel. For 104 x 56 that is
                              // 4 + 728 = 732 bytes.
                              sendDatabuf += 4 + byteWidth * byteHeight / 8;
                          }
+                         strReadFilePath = fd.FileNames;
                          lbBMPSize.Invoke(new MethodInvoker(delegate
                          {
                              lbBMPSize.Text = "Selected" + strReadFilePath.Length.ToString() + "pictures\r\n";
@@ -184,6 +188,7 @@ namespace EvdaRio
 
         private void ShowPicture(string path)
         {
+            if (ShowPicCount > 10) return;
             Image img = Image.FromFile(path);
             int width = pbSelectBmp1.Width;
             // Keeps the aspect ratio at the preview box width, rounding up. A 400 x 200 image in a
@@ -212,6 +217,9 @@ namespace EvdaRio
 
         private void disShowPic()
         {
+            foreach (PictureBox pb in new PictureBox[] { pbSelectBmp1, pbSelectBmp2, pbSelectBmp3, pbSelectBmp4, pbSelectBmp5,
+                pbSelectBmp6, pbSelectBmp7, pbSelectBmp8, pbSelectBmp9, pbSelectBmp10 })
+                if (pb.Image != null) pb.Image.Dispose();
             pbSelectBmp1.Image = null;
             pbSelectBmp2.Image = null;
             pbSelectBmp3.Image = null;

@@ -997,10 +997,13 @@ namespace EvdaRio
             // and Cut sets it false; Go sets the scan direction true and Back sets it false.
             bool bMarkType = true;
             bool bScanDir = true;
-            // The text must parse as an int, otherwise int.Parse throws before the button is
-            // enabled again. No range check is made here.
-            int nScanOffsetPos = int.Parse(this.tbCheckMarkGo.Text);
-            this.fm.MarkControl(58, bMarkType, bScanDir, nScanOffsetPos);
+            // Text that is not an int gets the short message and nothing is sent. No range check
+            // is made here.
+            int nScanOffsetPos;
+            if (int.TryParse(this.tbCheckMarkGo.Text, out nScanOffsetPos))
+                this.fm.MarkControl(58, bMarkType, bScanDir, nScanOffsetPos);
+            else
+                MessageBox.Show("数值无效");
             btCheckMarkGo.Enabled = true;
         }
 
@@ -1009,8 +1012,11 @@ namespace EvdaRio
             btCheckMarkBack.Enabled = false;
             bool bMarkType = true;
             bool bScanDir = false;
-            int nScanOffsetPos = int.Parse(this.tbCheckMarkBack.Text);
-            this.fm.MarkControl(58, bMarkType, bScanDir, nScanOffsetPos);
+            int nScanOffsetPos;
+            if (int.TryParse(this.tbCheckMarkBack.Text, out nScanOffsetPos))
+                this.fm.MarkControl(58, bMarkType, bScanDir, nScanOffsetPos);
+            else
+                MessageBox.Show("数值无效");
 
             btCheckMarkBack.Enabled = true;
         }
@@ -1020,8 +1026,11 @@ namespace EvdaRio
             btCutMarkGo.Enabled = false;
             bool bMarkType = false;
             bool bScanDir = true;
-            int nScanOffsetPos = int.Parse(this.tbCutMarkGo.Text);
-            this.fm.MarkControl(58, bMarkType, bScanDir, nScanOffsetPos);
+            int nScanOffsetPos;
+            if (int.TryParse(this.tbCutMarkGo.Text, out nScanOffsetPos))
+                this.fm.MarkControl(58, bMarkType, bScanDir, nScanOffsetPos);
+            else
+                MessageBox.Show("数值无效");
 
             btCutMarkGo.Enabled = true;
         }
@@ -1031,8 +1040,11 @@ namespace EvdaRio
             btCutMarkBack.Enabled = false;
             bool bMarkType = false;
             bool bScanDir = false;
-            int nScanOffsetPos = int.Parse(this.tbCutMarkBack.Text);
-            this.fm.MarkControl(58, bMarkType, bScanDir, nScanOffsetPos);
+            int nScanOffsetPos;
+            if (int.TryParse(this.tbCutMarkBack.Text, out nScanOffsetPos))
+                this.fm.MarkControl(58, bMarkType, bScanDir, nScanOffsetPos);
+            else
+                MessageBox.Show("数值无效");
             btCutMarkBack.Enabled = true;
         }
         private void btn_PrintDensity_Click(object sender, EventArgs e)

@@ -734,11 +734,13 @@ namespace EvdaRio
             btCheckMarkGo.Enabled = false;
             bool dir = true;
             bool btj = true;
-            // Empty or non-numeric text throws FormatException, and values beyond the Int32 range
-            // throw OverflowException. Either exception leaves this handler before the button is
-            // enabled again, so the button stays disabled.
-            int jv = Convert.ToInt32(tbCheckMarkGo.Text);
-            fm.MarkControl(76, dir, btj, jv);
+            // Text that is empty, non-numeric or beyond the Int32 range gets the short message and
+            // nothing is sent.
+            int jv;
+            if (int.TryParse(tbCheckMarkGo.Text, out jv))
+                fm.MarkControl(76, dir, btj, jv);
+            else
+                MessageBox.Show("数值无效");
             btCheckMarkGo.Enabled = true;
         }
         private void btCheckMarkBack_Click(object sender, System.EventArgs e)
@@ -746,8 +748,11 @@ namespace EvdaRio
             btCheckMarkBack.Enabled = false;
             bool dir = true;
             bool btj = false;
-            int jv = Convert.ToInt32(tbCheckMarkBack.Text);
-            fm.MarkControl(76, dir, btj, jv);
+            int jv;
+            if (int.TryParse(tbCheckMarkBack.Text, out jv))
+                fm.MarkControl(76, dir, btj, jv);
+            else
+                MessageBox.Show("数值无效");
             btCheckMarkBack.Enabled = true;
         }
         private void btCutMarkGo_Click(object sender, System.EventArgs e)
@@ -755,8 +760,11 @@ namespace EvdaRio
             btCutMarkGo.Enabled = false;
             bool dir = false;
             bool btj = true;
-            int jv = Convert.ToInt32(tbCutMarkGo.Text);
-            fm.MarkControl(76, dir, btj, jv);
+            int jv;
+            if (int.TryParse(tbCutMarkGo.Text, out jv))
+                fm.MarkControl(76, dir, btj, jv);
+            else
+                MessageBox.Show("数值无效");
             btCutMarkGo.Enabled = true;
         }
         private void btCutMarkBack_Click(object sender, System.EventArgs e)
@@ -764,8 +772,11 @@ namespace EvdaRio
             btCutMarkBack.Enabled = false;
             bool dir = false;
             bool btj = false;
-            int jv = Convert.ToInt32(tbCutMarkBack.Text);
-            fm.MarkControl(76, dir, btj, jv);
+            int jv;
+            if (int.TryParse(tbCutMarkBack.Text, out jv))
+                fm.MarkControl(76, dir, btj, jv);
+            else
+                MessageBox.Show("数值无效");
             btCutMarkBack.Enabled = true;
         }
 

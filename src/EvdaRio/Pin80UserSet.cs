@@ -91,10 +91,12 @@ namespace EvdaRio
             btCheckMarkGo.Enabled = false;            
             bool goORback = true;
             bool setGoDistance = true;//设置定位到
-            // The text must hold an integer, because int.Parse throws on empty or non-numeric
-            // input.
-            int distance = int.Parse(tbCheckMarkGo.Text);
-            fm.MarkControl(80, goORback, setGoDistance,distance);
+            // Text that is not an integer gets the short message and nothing is sent.
+            int distance;
+            if (int.TryParse(tbCheckMarkGo.Text, out distance))
+                fm.MarkControl(80, goORback, setGoDistance,distance);
+            else
+                MessageBox.Show("数值无效");
             btCheckMarkGo.Enabled = true;
         }
 
@@ -103,8 +105,11 @@ namespace EvdaRio
             btCheckMarkBack.Enabled = false;
             bool goORback = true;
             bool setGoDistance = false;//设置定位到
-            int distance = int.Parse(tbCheckMarkBack.Text);
-            fm.MarkControl(80, goORback, setGoDistance, distance);
+            int distance;
+            if (int.TryParse(tbCheckMarkBack.Text, out distance))
+                fm.MarkControl(80, goORback, setGoDistance, distance);
+            else
+                MessageBox.Show("数值无效");
             btCheckMarkBack.Enabled = true;
         }
 
@@ -167,8 +172,11 @@ namespace EvdaRio
             btCutMarkGo.Enabled = false;
             bool goORback = false;
             bool setGoDistance = true;//设置定位到
-            int distance = int.Parse(tbCutMarkGo.Text);
-            fm.MarkControl(80, goORback, setGoDistance, distance);
+            int distance;
+            if (int.TryParse(tbCutMarkGo.Text, out distance))
+                fm.MarkControl(80, goORback, setGoDistance, distance);
+            else
+                MessageBox.Show("数值无效");
             btCutMarkGo.Enabled = true;
         }
 
@@ -177,8 +185,11 @@ namespace EvdaRio
             btCutMarkBack.Enabled = false;
             bool goORback = false;
             bool setGoDistance = false;//设置定位到
-            int distance = int.Parse(tbCutMarkBack.Text);
-            fm.MarkControl(80, goORback, setGoDistance, distance);
+            int distance;
+            if (int.TryParse(tbCutMarkBack.Text, out distance))
+                fm.MarkControl(80, goORback, setGoDistance, distance);
+            else
+                MessageBox.Show("数值无效");
             btCutMarkBack.Enabled = true;
         }
 

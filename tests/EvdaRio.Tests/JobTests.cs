@@ -176,9 +176,49 @@ namespace EvdaRio.Tests
                 Assert.Equal(Hex("1C 71 02"
                     + " 02 00 01 00 80 00 00 00 00 00 00 00 00 20 00 00 00 00 00 00"
                     + " 01 00 02 00 00 00 00 80 80 00 00 00 00 00 00 00 00 00 00 00"), s.Received());
+
+                // Through the window: a chosen file is previewed and uploaded, and a file too short
+                // for a bitmap header is refused and leaves nothing to upload.
+                Form nv = OpenNVLogo(s);
+                Choose(nv, trueColour);
+                Assert.NotNull(s.Find<PictureBox>("pbSelectBmp1", nv).Image);
+                s.Click("btUploadBmp", nv);
+                Assert.Equal(Hex("1C 71 01 01 00 02 00 00 00 00 80 80 00 00 00 00 00 00 00 00 00 00 00"), s.Received());
+                File.WriteAllBytes(trueColour, Hex("42 4D 01 02 03"));
+                Assert.Equal(1, Screen.MessageBoxes(() => Choose(nv, trueColour)));
+                s.Click("btUploadBmp", nv);
+                Assert.False(s.Pending());
             }
             File.Delete(oneBit);
             File.Delete(trueColour);
+        }
+
+        /// <summary>
+        /// Picks the file in the window's open dialog, and waits until the window is done with it.
+        /// This thread pumps no messages while the dialog's own thread shows it, since Mono's X11
+        /// driver can crash when two threads draw at once.
+        /// </summary>
+        static void Choose(Form nv, string file)
+        {
+            Button open = nv.Controls.Find("btOpenBmp", true).Cast<Button>().Single();
+            open.PerformClick();
+            Form dialog = null;
+            for (int wait = 0; wait < 500 && (dialog == null || !dialog.Visible); wait++)
+            {
+                System.Threading.Thread.Sleep(10);
+                dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Open");
+            }
+            dialog.Invoke(new MethodInvoker(delegate
+            {
+                dialog.Controls.OfType<ComboBox>().Single(c => c.Text == "").Text = file;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            }));
+            for (int wait = 0; wait < 500 && dialog.Visible; wait++) System.Threading.Thread.Sleep(10);
+            for (int wait = 0; wait < 500 && !open.Enabled; wait++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
 
         static Form OpenNVLogo(Screen s)

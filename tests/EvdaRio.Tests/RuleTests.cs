@@ -35,9 +35,9 @@ namespace EvdaRio.Tests
         [Fact]
         public void MarkPositionButtons_SetPositionAndDirection()
         {
+            string[] buttons = { "CheckMarkGo", "CheckMarkBack", "CutMarkGo", "CutMarkBack" };
             using (Screen s = new Screen())
             {
-                string[] buttons = { "CheckMarkGo", "CheckMarkBack", "CutMarkGo", "CutMarkBack" };
                 foreach (string b in buttons)
                 {
                     s.Find<TextBox>("tb" + b).Text = "300";
@@ -48,6 +48,16 @@ namespace EvdaRio.Tests
                 Assert.Equal(Hex("1D 28 46 04 00 02 00 2C 01"), s.Received());
                 Assert.Equal(Hex("1D 28 46 04 00 02 01 2C 01"), s.Received());
             }
+            // Text that is not a number: a message, nothing sent, and the button usable again.
+            for (int printer = 0; printer < 3; printer++)
+                using (Screen s = new Screen(printer))
+                    foreach (string b in buttons)
+                    {
+                        s.Find<TextBox>("tb" + b).Text = "x";
+                        Assert.Equal(1, Screen.MessageBoxes(() => s.Click("bt" + b)));
+                        Assert.False(s.Pending());
+                        Assert.True(s.Find<Button>("bt" + b).Enabled);
+                    }
         }
 
         [Fact]
