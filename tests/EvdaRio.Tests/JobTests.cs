@@ -180,12 +180,12 @@ namespace EvdaRio.Tests
                 // Through the window: a chosen file is previewed and uploaded, and a file too short
                 // for a bitmap header is refused and leaves nothing to upload.
                 Form nv = OpenNVLogo(s);
-                Choose(nv, trueColour);
+                Choose(s, nv, trueColour);
                 Assert.NotNull(s.Find<PictureBox>("pbSelectBmp1", nv).Image);
                 s.Click("btUploadBmp", nv);
                 Assert.Equal(Hex("1C 71 01 01 00 02 00 00 00 00 80 80 00 00 00 00 00 00 00 00 00 00 00"), s.Received());
                 File.WriteAllBytes(trueColour, Hex("42 4D 01 02 03"));
-                Assert.Equal(1, Screen.MessageBoxes(() => Choose(nv, trueColour)));
+                Assert.Equal(1, Screen.MessageBoxes(() => Choose(s, nv, trueColour)));
                 s.Click("btUploadBmp", nv);
                 Assert.False(s.Pending());
             }
@@ -198,9 +198,9 @@ namespace EvdaRio.Tests
         /// This thread pumps no messages while the dialog's own thread shows it, since Mono's X11
         /// driver can crash when two threads draw at once.
         /// </summary>
-        static void Choose(Form nv, string file)
+        static void Choose(Screen s, Form nv, string file)
         {
-            Button open = nv.Controls.Find("btOpenBmp", true).Cast<Button>().Single();
+            Button open = s.Find<Button>("btOpenBmp", nv);
             open.PerformClick();
             Form dialog = null;
             for (int wait = 0; wait < 500 && (dialog == null || !dialog.Visible); wait++)
