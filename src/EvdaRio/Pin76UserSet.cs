@@ -726,19 +726,19 @@ namespace EvdaRio
         #region 76 走纸切纸
         /// <summary>
         /// The four mark handlers differ only in two flags and the text box they read. Check-mark
-        /// buttons pass dir = true and cut-mark buttons pass false. Go buttons pass btj = true and
-        /// back buttons pass false.
+        /// buttons pass bMarkType = true and cut-mark buttons pass false. Go buttons pass
+        /// bScanDir = true and back buttons pass false.
         /// </summary>
         private void btCheckMarkGo_Click(object sender, System.EventArgs e)
         {
             btCheckMarkGo.Enabled = false;
-            bool dir = true;
-            bool btj = true;
+            bool bMarkType = true;
+            bool bScanDir = true;
             // Text that is empty, non-numeric or beyond the Int32 range gets the short message and
             // nothing is sent.
-            int jv;
-            if (int.TryParse(tbCheckMarkGo.Text, out jv))
-                fm.MarkControl(76, dir, btj, jv);
+            int nScanOffsetPos;
+            if (int.TryParse(tbCheckMarkGo.Text, out nScanOffsetPos))
+                fm.MarkControl(76, bMarkType, bScanDir, nScanOffsetPos);
             else
                 MessageBox.Show("数值无效");
             btCheckMarkGo.Enabled = true;
@@ -746,11 +746,11 @@ namespace EvdaRio
         private void btCheckMarkBack_Click(object sender, System.EventArgs e)
         {
             btCheckMarkBack.Enabled = false;
-            bool dir = true;
-            bool btj = false;
-            int jv;
-            if (int.TryParse(tbCheckMarkBack.Text, out jv))
-                fm.MarkControl(76, dir, btj, jv);
+            bool bMarkType = true;
+            bool bScanDir = false;
+            int nScanOffsetPos;
+            if (int.TryParse(tbCheckMarkBack.Text, out nScanOffsetPos))
+                fm.MarkControl(76, bMarkType, bScanDir, nScanOffsetPos);
             else
                 MessageBox.Show("数值无效");
             btCheckMarkBack.Enabled = true;
@@ -758,11 +758,11 @@ namespace EvdaRio
         private void btCutMarkGo_Click(object sender, System.EventArgs e)
         {
             btCutMarkGo.Enabled = false;
-            bool dir = false;
-            bool btj = true;
-            int jv;
-            if (int.TryParse(tbCutMarkGo.Text, out jv))
-                fm.MarkControl(76, dir, btj, jv);
+            bool bMarkType = false;
+            bool bScanDir = true;
+            int nScanOffsetPos;
+            if (int.TryParse(tbCutMarkGo.Text, out nScanOffsetPos))
+                fm.MarkControl(76, bMarkType, bScanDir, nScanOffsetPos);
             else
                 MessageBox.Show("数值无效");
             btCutMarkGo.Enabled = true;
@@ -770,11 +770,11 @@ namespace EvdaRio
         private void btCutMarkBack_Click(object sender, System.EventArgs e)
         {
             btCutMarkBack.Enabled = false;
-            bool dir = false;
-            bool btj = false;
-            int jv;
-            if (int.TryParse(tbCutMarkBack.Text, out jv))
-                fm.MarkControl(76, dir, btj, jv);
+            bool bMarkType = false;
+            bool bScanDir = false;
+            int nScanOffsetPos;
+            if (int.TryParse(tbCutMarkBack.Text, out nScanOffsetPos))
+                fm.MarkControl(76, bMarkType, bScanDir, nScanOffsetPos);
             else
                 MessageBox.Show("数值无效");
             btCutMarkBack.Enabled = true;
@@ -796,7 +796,7 @@ namespace EvdaRio
         }
         #endregion
 
-        #region 78 高级设定
+        #region 76 高级设定
         private void btn_FindBmPowerOn_Click(object sender, EventArgs e)
         {
             btn_FindBmPowerOn.Enabled = false;

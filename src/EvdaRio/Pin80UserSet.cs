@@ -89,12 +89,12 @@ namespace EvdaRio
          private void btCheckMarkGo_Click(object sender, EventArgs e)
         {
             btCheckMarkGo.Enabled = false;            
-            bool goORback = true;
-            bool setGoDistance = true;//设置定位到
+            bool bMarkType = true;
+            bool bScanDir = true;//设置定位到
             // Text that is not an integer gets the short message and nothing is sent.
             int distance;
             if (int.TryParse(tbCheckMarkGo.Text, out distance))
-                fm.MarkControl(80, goORback, setGoDistance,distance);
+                fm.MarkControl(80, bMarkType, bScanDir,distance);
             else
                 MessageBox.Show("数值无效");
             btCheckMarkGo.Enabled = true;
@@ -103,11 +103,11 @@ namespace EvdaRio
         private void btCheckMarkBack_Click(object sender, EventArgs e)
         {
             btCheckMarkBack.Enabled = false;
-            bool goORback = true;
-            bool setGoDistance = false;//设置定位到
+            bool bMarkType = true;
+            bool bScanDir = false;//设置定位到
             int distance;
             if (int.TryParse(tbCheckMarkBack.Text, out distance))
-                fm.MarkControl(80, goORback, setGoDistance, distance);
+                fm.MarkControl(80, bMarkType, bScanDir, distance);
             else
                 MessageBox.Show("数值无效");
             btCheckMarkBack.Enabled = true;
@@ -170,11 +170,11 @@ namespace EvdaRio
         private void btCutMarkGo_Click(object sender, EventArgs e)
         {
             btCutMarkGo.Enabled = false;
-            bool goORback = false;
-            bool setGoDistance = true;//设置定位到
+            bool bMarkType = false;
+            bool bScanDir = true;//设置定位到
             int distance;
             if (int.TryParse(tbCutMarkGo.Text, out distance))
-                fm.MarkControl(80, goORback, setGoDistance, distance);
+                fm.MarkControl(80, bMarkType, bScanDir, distance);
             else
                 MessageBox.Show("数值无效");
             btCutMarkGo.Enabled = true;
@@ -183,11 +183,11 @@ namespace EvdaRio
         private void btCutMarkBack_Click(object sender, EventArgs e)
         {
             btCutMarkBack.Enabled = false;
-            bool goORback = false;
-            bool setGoDistance = false;//设置定位到
+            bool bMarkType = false;
+            bool bScanDir = false;//设置定位到
             int distance;
             if (int.TryParse(tbCutMarkBack.Text, out distance))
-                fm.MarkControl(80, goORback, setGoDistance, distance);
+                fm.MarkControl(80, bMarkType, bScanDir, distance);
             else
                 MessageBox.Show("数值无效");
             btCutMarkBack.Enabled = true;
