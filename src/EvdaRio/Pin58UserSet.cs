@@ -759,7 +759,7 @@ namespace EvdaRio
             btn_DefaultLanguage.Enabled = false;
             // The value is (index+1)*0x11, so it repeats the digit in both nibbles. Index 0 gives
             // 0x11 and index 4 gives 0x55. Five items keep it within a byte.
-            byte a = (byte)((byte)(cbx_DefaultLanguage.SelectedIndex + 1) * 0x11);
+            byte a = (byte)((cbx_DefaultLanguage.SelectedIndex + 1) * 0x11);
             fm.externalSendData(new byte[8] { 0x1F, 0x1B, 0x1F, 0xEE, 0x11, 0x12, 0x13, a });
             btn_DefaultLanguage.Enabled = true;
         }
@@ -818,7 +818,7 @@ namespace EvdaRio
         {
             // Each click opens a new non-modal window owned by the hosting form.
             NVlogoSet setform = new NVlogoSet();
-            setform.Owner = (EvdaRio)this.FindForm();
+            setform.Owner = this.FindForm();
             setform.Show();
         }
 
@@ -906,7 +906,7 @@ namespace EvdaRio
         {
             btSetSen.Enabled = false;
             // The level byte is 17*(index+1). The six items give 0x11 through 0x66.
-            int num = (int)(this.cbSen.SelectedIndex + 1);
+            int num = this.cbSen.SelectedIndex + 1;
             this.fm.externalSendData(new byte[]
             {
                 31,

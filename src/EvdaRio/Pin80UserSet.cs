@@ -210,7 +210,7 @@ namespace EvdaRio
         private void btNVloge_Click(object sender, EventArgs e)
         {
             NVlogoSet form = new NVlogoSet();
-            form.Owner = (Form)this.FindForm();
+            form.Owner = this.FindForm();
             form.Show();
         }
 
