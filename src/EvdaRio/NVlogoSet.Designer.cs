@@ -19,7 +19,7 @@ namespace EvdaRio
             this.gbPrintNV = new System.Windows.Forms.GroupBox();
             this.gbPrinterMod = new System.Windows.Forms.GroupBox();
             this.rbESC = new System.Windows.Forms.RadioButton();
-            this.rbStart = new System.Windows.Forms.RadioButton();
+            this.rbStar = new System.Windows.Forms.RadioButton();
             this.cbPicIndex = new System.Windows.Forms.ComboBox();
             this.label9 = new System.Windows.Forms.Label();
             this.btPrintBmp = new System.Windows.Forms.Button();
@@ -71,7 +71,7 @@ namespace EvdaRio
             // 
             resources.ApplyResources(this.gbPrinterMod, "gbPrinterMod");
             this.gbPrinterMod.Controls.Add(this.rbESC);
-            this.gbPrinterMod.Controls.Add(this.rbStart);
+            this.gbPrinterMod.Controls.Add(this.rbStar);
             this.gbPrinterMod.Name = "gbPrinterMod";
             this.gbPrinterMod.TabStop = false;
             // 
@@ -84,12 +84,12 @@ namespace EvdaRio
             this.rbESC.TabStop = true;
             this.rbESC.UseVisualStyleBackColor = true;
             // 
-            // rbStart
+            // rbStar
             // 
-            resources.ApplyResources(this.rbStart, "rbStart");
-            this.rbStart.ImageKey = global::EvdaRio.Properties.Resources.str_ConnectSuccess;
-            this.rbStart.Name = "rbStart";
-            this.rbStart.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.rbStar, "rbStar");
+            this.rbStar.ImageKey = global::EvdaRio.Properties.Resources.str_ConnectSuccess;
+            this.rbStar.Name = "rbStar";
+            this.rbStar.UseVisualStyleBackColor = true;
             // 
             // cbPicIndex
             // 
@@ -286,7 +286,7 @@ namespace EvdaRio
         private System.Windows.Forms.GroupBox gbPrintNV;
         public System.Windows.Forms.GroupBox gbPrinterMod;
         private System.Windows.Forms.RadioButton rbESC;
-        private System.Windows.Forms.RadioButton rbStart;
+        private System.Windows.Forms.RadioButton rbStar;
         private System.Windows.Forms.ComboBox cbPicIndex;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Button btPrintBmp;

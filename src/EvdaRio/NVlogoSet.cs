@@ -59,17 +59,14 @@ namespace EvdaRio
                      EvdaRio gpst = (EvdaRio)Owner;
                      if (result == DialogResult.OK)
                      {
-                         String strFilePath;
                          StreamReader srBitmpFile;
-                         uint sendDatabuf = 0;
+                         uint sendDataLength = 0;
                          // The selection is kept only once every file has passed the checks.
                          strReadFilePath = new String[] { "" };
                          ShowPicCount = 1;
                          Invoke(new MethodInvoker(disShowPic));
-                         foreach (String str in fd.FileNames)
+                         foreach (String strFilePath in fd.FileNames)
                          {
-                             // Get file path   
-                             strFilePath = str;
                              srBitmpFile = new StreamReader(strFilePath);
                              byte[] databuf = gpst.StreamToBytes(srBitmpFile.BaseStream);
                              srBitmpFile.Close();
@@ -87,8 +84,8 @@ namespace EvdaRio
 				            }
                              // Offset 28 of a BMP header is the bits-per-pixel field. 4- and 8-bit
                              // images are refused below.
-                             byte bWidth = databuf[28];
-                             if (bWidth == 4 || bWidth == 8)
+                             byte bBitCount = databuf[28];
+                             if (bBitCount == 4 || bBitCount == 8)
                              {
                                  MessageBox.Show("File is not support!");
                                  Invoke(new MethodInvoker(delegate
@@ -97,8 +94,7 @@ namespace EvdaRio
                                  }));
                                  return;
                              }
-                             uint length = (uint)databuf.Length;
-                             if (length > 1024000)
+                             if (databuf.Length > 1024000)
                              {
                                  MessageBox.Show("The file size is out of range");
                                  Invoke(new MethodInvoker(delegate
@@ -121,13 +117,13 @@ namespace EvdaRio
                              ShowPicCount++;
                              // Each logo adds 4 bytes plus one bit per pixel. For 104 x 56 that is
                              // 4 + 728 = 732 bytes.
-                             sendDatabuf += 4 + byteWidth * byteHeight / 8;
+                             sendDataLength += 4 + byteWidth * byteHeight / 8;
                          }
                          strReadFilePath = fd.FileNames;
                          lbBMPSize.Invoke(new MethodInvoker(delegate
                          {
                              lbBMPSize.Text = "Selected" + strReadFilePath.Length.ToString() + "pictures\r\n";
-                             lbBMPSize.Text += sendDatabuf.ToString() + "bytes in total\r\n";
+                             lbBMPSize.Text += sendDataLength.ToString() + "bytes in total\r\n";
                          }));
                      }
                      btOpenBmp.Invoke(new MethodInvoker(delegate
@@ -177,11 +173,11 @@ namespace EvdaRio
                 else gpst.PrinterMod_Current = EvdaRio.PrinterMod.PRINTER80STAR;
             }
             // Size mode is sent as an ASCII digit, so index 0 gives '0'.
-            byte showmood = (byte)('0' + cbSizeMod.SelectedIndex);
+            byte sizeMode = (byte)('0' + cbSizeMod.SelectedIndex);
             // Stored logos are numbered from 1, so list index 0 prints logo 1.
             byte printnum = (byte)(cbPicIndex.SelectedIndex + 1);
             gpst.StartPrinter();
-            gpst.PrintNV(showmood, printnum);
+            gpst.PrintNV(sizeMode, printnum);
             gpst.EndPrinter();
             btPrintBmp.Enabled = true;
         }
@@ -193,7 +189,7 @@ namespace EvdaRio
             int width = pbSelectBmp1.Width;
             // Keeps the aspect ratio at the preview box width, rounding up. A 400 x 200 image in a
             // 100-wide box gives height 50.
-            int height = (int)Math.Ceiling((float)(img.Height * width) / (float)img.Width);
+            int height = (int)Math.Ceiling((float)(img.Height * width) / img.Width);
             Bitmap b = new Bitmap(width, height);
             using (Graphics g = Graphics.FromImage(b))
             {

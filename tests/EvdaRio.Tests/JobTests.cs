@@ -243,7 +243,7 @@ namespace EvdaRio.Tests
             using (Screen s = new Screen(2))
             {
                 Form nv = OpenNVLogo(s);
-                s.Find<RadioButton>("rbStart", nv).Checked = true;
+                s.Find<RadioButton>("rbStar", nv).Checked = true;
                 s.Select("cbPicIndex", 2, nv);
                 s.Select("cbSizeMod", 0, nv);
                 s.Click("btPrintBmp", nv);
